@@ -5,13 +5,15 @@ namespace FlightTracker.TrackerWs {
     using System.Runtime.Remoting;
     using System.Runtime.Remoting.Messaging;
     using System.Runtime.Remoting.Proxies;
+    using System.Threading;
     using System.Threading.Tasks;
     
     /// <summary>
     /// Mono's channel proxy shares one reset event among all pending Begin/End calls, so when
     /// asynchronous calls overlap, as the four at start-up do, each End waits until the next Begin.
     /// On Mono the channel therefore runs each Begin as its synchronous call on the thread pool,
-    /// one call at a time per client.
+    /// one call at a time per client, and, as on .NET, completes it on the calling thread's
+    /// synchronization context (Mono's ClientBase raises the Completed events on the worker).
     /// </summary>
     public partial class ServiceClient {
         
@@ -50,20 +52,25 @@ namespace FlightTracker.TrackerWs {
                         object[] args = new object[(call.ArgCount - 2)];
                         Array.Copy(call.Args, args, args.Length);
                         AsyncCallback callback = ((AsyncCallback)(call.Args[(call.ArgCount - 2)]));
+                        SynchronizationContext context = SynchronizationContext.Current;
                         Task<object> task = Task.Factory.StartNew(state => this.Call(operation, args), call.Args[(call.ArgCount - 1)]);
                         if ((callback != null)) {
-                            task.ContinueWith(done => callback(done));
+                            task.ContinueWith(done => {
+                                if ((context != null)) {
+                                    context.Post(state => callback(done), null);
+                                }
+                                else {
+                                    callback(done);
+                                }
+                            });
                         }
                         result = task;
                     }
                     else if (((method.DeclaringType == typeof(IService)) && method.Name.StartsWith("End"))) {
                         result = ((Task<object>)(call.Args[0])).GetAwaiter().GetResult();
                     }
-                    else if ((method.DeclaringType == typeof(IService))) {
-                        result = this.Call(method, call.Args);
-                    }
                     else {
-                        result = method.Invoke(this.inner, call.Args);
+                        result = this.Call(method, call.Args);
                     }
                     return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
                 }
