@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using App.Text;
 using AppConstants;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -33,8 +34,9 @@ namespace FlightTracker.Tests
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
         }
 
-        public Harness()
+        public Harness(bool keepSettings = false)
         {
+            if (keepSettings) return;
             foreach (string file in new[] { Settings, BesideProgram(StringTable.StringAt384()), BesideProgram(StringTable.StringAt410()) }) File.Delete(file);
             Setting(StringTable.StringAt203(), StringTable.StringAt289(), Address);
             Environment.SetEnvironmentVariable("SIMCONNECT_FLIGHT", null);
@@ -116,7 +118,9 @@ namespace FlightTracker.Tests
             try
             {
                 return typeof(MainForm).GetMethods(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                    .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(Form, args);
+                    .First(m => m.Name == method && m.GetParameters().Length == args.Length
+                        && m.GetParameters().Select((p, i) => args[i] == null || p.ParameterType.IsInstanceOfType(args[i])).All(fits => fits))
+                    .Invoke(Form, args);
             }
             catch (TargetInvocationException e)
             {
@@ -233,6 +237,26 @@ namespace FlightTracker.Tests
         public string Log
         {
             get { return Text("txtLog"); }
+        }
+
+        public int Count(string text)
+        {
+            return (Log.Length - Log.Replace(text, "").Length) / text.Length;
+        }
+
+        public bool Connected
+        {
+            get { return Get<object>("simconnect") != null; }
+        }
+
+        /// <summary>
+        /// Connects and replays the flight file to its end, when the simulator stand-in quits.
+        /// </summary>
+        public void Fly()
+        {
+            Click("btnConnect_Click");
+            Assert.True(Connected);
+            Assert.True(Pump(() => !Connected, 60000));
         }
 
         /// <summary>
