@@ -19,7 +19,7 @@ namespace FlightTracker.TrackerWs {
         
         protected override IService CreateChannel() {
             IService channel = base.CreateChannel();
-            if ((System.Type.GetType("Mono.Runtime") == null)) {
+            if ((Type.GetType("Mono.Runtime") == null)) {
                 return channel;
             }
             return ((IService)(new SerialChannel(channel).GetTransparentProxy()));
@@ -74,22 +74,28 @@ namespace FlightTracker.TrackerWs {
                     }
                     return new ReturnMessage(result, null, 0, call.LogicalCallContext, call);
                 }
-                catch (TargetInvocationException e) {
-                    return new ReturnMessage(e.InnerException, call);
-                }
                 catch (Exception e) {
                     return new ReturnMessage(e, call);
                 }
             }
             
+            /// <summary>
+            /// Runs a call without the caller's synchronization context: Mono's HTTP client may
+            /// post its continuations there while the caller waits for the reply.
+            /// </summary>
             private object Call(MethodInfo operation, object[] args) {
+                SynchronizationContext context = SynchronizationContext.Current;
                 lock (this.gate) {
                     try {
+                        SynchronizationContext.SetSynchronizationContext(null);
                         return operation.Invoke(this.inner, args);
                     }
                     catch (TargetInvocationException e) {
                         ExceptionDispatchInfo.Capture(e.InnerException).Throw();
                         throw;
+                    }
+                    finally {
+                        SynchronizationContext.SetSynchronizationContext(context);
                     }
                 }
             }
