@@ -7,9 +7,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.ServiceModel.Description;
-using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 using App.Text;
@@ -49,39 +46,6 @@ namespace TrackerService
         FlightData GetFlightData(int captainID, bool isInitial);
     }
 
-    /// <summary>
-    /// Each reply closes its connection: Mono's HTTP client hangs on a kept-alive connection that
-    /// Mono's HTTP listener has closed.
-    /// </summary>
-    class CloseConnections : IServiceBehavior, IDispatchMessageInspector
-    {
-        public void ApplyDispatchBehavior(ServiceDescription description, ServiceHostBase host)
-        {
-            foreach (ChannelDispatcher channel in host.ChannelDispatchers)
-                foreach (EndpointDispatcher endpoint in channel.Endpoints) endpoint.DispatchRuntime.MessageInspectors.Add(this);
-        }
-
-        public void AddBindingParameters(ServiceDescription description, ServiceHostBase host, System.Collections.ObjectModel.Collection<ServiceEndpoint> endpoints, BindingParameterCollection parameters)
-        {
-        }
-
-        public void Validate(ServiceDescription description, ServiceHostBase host)
-        {
-        }
-
-        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext context)
-        {
-            return null;
-        }
-
-        public void BeforeSendReply(ref Message reply, object state)
-        {
-            HttpResponseMessageProperty http = new HttpResponseMessageProperty();
-            http.Headers[System.Net.HttpResponseHeader.Connection] = "close";
-            reply.Properties[HttpResponseMessageProperty.Name] = http;
-        }
-    }
-
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
     public class TrackerService : ITrackerService
     {
@@ -119,7 +83,6 @@ namespace TrackerService
             ServiceHost host = new ServiceHost(new TrackerService(args[1], args.Skip(2)));
             BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
             host.AddServiceEndpoint(typeof(ITrackerService), binding, new Uri(args[0]));
-            host.Description.Behaviors.Add(new CloseConnections());
             host.Open();
             return host;
         }
