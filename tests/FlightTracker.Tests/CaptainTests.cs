@@ -208,7 +208,7 @@ namespace FlightTracker.Tests
                 h.Register();
                 h.Get<TabControl>("tabControl").SelectedIndex = 3;
                 h.Click("btnRefreshStats_Click");
-                Assert.True(Harness.Pump(() => h.Get<TextBox>("txtLicenseKey").Visible));
+                Assert.True(Harness.Pump(() => h.Get<TextBox>("txtLicenseKey").Visible), h.Log);
                 Assert.Equal("", h.Text("txtLicenseNumber"));
                 Assert.Equal(new[] { StringTable.StringAt443() }, h.Click("btnActivate_Click"));
                 h.Text("txtLicenseKey", "AAAA-BBBB-CCCC");

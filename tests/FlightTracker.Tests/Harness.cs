@@ -43,7 +43,8 @@ namespace FlightTracker.Tests
         }
 
         /// <summary>
-        /// Starts a tracking service stand-in on a free loopback port; settings as on its command line.
+        /// Starts a tracking service stand-in in a process of its own on a free loopback port,
+        /// settings as on its command line; it ends with the tests.
         /// </summary>
         public static string StartService(string screenshotFolder, params string[] settings)
         {
@@ -51,7 +52,12 @@ namespace FlightTracker.Tests
             listener.Start();
             string address = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/TrackerService";
             listener.Stop();
-            global::TrackerService.TrackerService.Start(new[] { address, screenshotFolder }.Concat(settings).ToArray());
+            string service = typeof(global::TrackerService.TrackerService).Assembly.Location;
+            string arguments = string.Join(" ", new[] { service, address, screenshotFolder }.Concat(settings).Select(a => "\"" + a + "\""));
+            Process process = Process.Start(new ProcessStartInfo("mono", arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => process.Kill();
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => process.Kill();
+            process.StandardOutput.ReadLine();
             return address;
         }
 
