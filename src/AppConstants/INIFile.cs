@@ -19,7 +19,7 @@ namespace AppConstants
         public string filePath;
         //定义API读写INI函数声明.文件写入
         [DllImport("kernel32", EntryPoint = "WritePrivateProfileString")]
-        private static extern long WritePrivateProfileString(string section, string key, string value, string path);
+        private static extern int WritePrivateProfileString(string section, string key, string value, string path);
         //声明API函数读文件
         [DllImport("kernel32", EntryPoint = "GetPrivateProfileString")]
         private static extern int GetPrivateProfileString(string section, string key, string defaultValue, StringBuilder result, int size, string path);

@@ -2500,7 +2500,7 @@ namespace AppConstants
         private void OnTimerForAutoConnectTick(Object sender, EventArgs myEventArgs)
         {
             timerForAutoConnect.Stop();
-            if ((simconnect == null) && simconnect_running)
+            if ((simconnect == null) && simconnect_running && !string.IsNullOrEmpty(captain_lic) && !string.IsNullOrEmpty(captain_key))
             {
                 connect_to_simconnect();
             }
@@ -3286,6 +3286,7 @@ namespace AppConstants
                     // Passing this window's handle and flt_client makes SimConnect post message
                     // 1026 here, which DefWndProc turns into ReceiveMessage calls.
                     simconnect = new SimConnect(StringTable.StringAt290(), this.Handle, (uint)flt_client, null, 0);
+                    simconnect_running = true;
                     setControlState(false, true, true);
                     initRegisterSimConnect();
                     simconnect.RequestSystemState(RequestId.SystemStateString, StringTable.StringAt318());
@@ -3808,9 +3809,7 @@ namespace AppConstants
                 mydata.DistanceDirect = flt_dist_direct;
                 if (flt_a_pos != null && flt_crr_pos != null) mydata.DistanceToDestination = Math.Round(flt_crr_pos.GetDistanceTo(flt_a_pos) * m_to_nm, 0);
                 mydata.DistancePlan = flt_dist_planned;
-                // This is the raw metre counter. Every other distance in the record is in nautical
-                // miles.
-                mydata.DistanceFlown = flt_dist_traveled;
+                mydata.DistanceFlown = flt_dist_traveled * m_to_nm;
                 mydata.DistanceRemaining = Math.Round(flt_dist_planned - flt_dist_traveled * m_to_nm, 0);
                 mydata.DepartureAirportID = flight_orign;
                 mydata.DestinationAirportID = flight_destination;
@@ -3881,7 +3880,12 @@ namespace AppConstants
             lock (_flight_list_lock)
             {
                 m_FlightDataList.Add(data);
-                if (m_FlightDataList.Count > m_MaxBatchSize) m_FlightDataList.RemoveAt(0);
+                if (m_FlightDataList.Count > m_MaxBatchSize)
+                {
+                    m_FlightDataList.RemoveAt(0);
+                    // the dropped head was part of a batch in flight
+                    if (m_SentBatchSize > 0) m_SentBatchSize--;
+                }
             }
         }
 
@@ -3970,7 +3974,7 @@ namespace AppConstants
                         fileStream.CopyTo(rb);
                         rb.Seek(0, SeekOrigin.Begin);
                         picLogo1.Image = Image.FromStream(rb);
-                        picLogo2.Image = Image.FromStream(rb);
+                        picLogo2.Image = Image.FromStream(new MemoryStream(rb.ToArray()));
                     }
                 }
             }
@@ -4004,13 +4008,15 @@ namespace AppConstants
 
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    Image img = Image.FromFile(ofd.FileName);
-                    // Both logos get the same crop. Only the large one is saved as a JPEG next to
-                    // the executable, and loadIni reads it back from there.
-                    Rectangle ImageRect = ImageHelper.GetCropRectangle(img, picLogo1.ClientRectangle);
-                    picLogo1.Image = ImageHelper.CropImage(img, ImageRect);
-                    picLogo1.Image.Save(Path.GetDirectoryName(Application.ExecutablePath) + StringTable.StringAt410(), System.Drawing.Imaging.ImageFormat.Jpeg);
-                    picLogo2.Image = ImageHelper.CropImage(img, ImageRect);
+                    using (Image img = Image.FromFile(ofd.FileName))
+                    {
+                        // Both logos get the same crop. Only the large one is saved as a JPEG next to
+                        // the executable, and loadIni reads it back from there.
+                        Rectangle ImageRect = ImageHelper.GetCropRectangle(img, picLogo1.ClientRectangle);
+                        picLogo1.Image = ImageHelper.CropImage(img, ImageRect);
+                        picLogo1.Image.Save(Path.GetDirectoryName(Application.ExecutablePath) + StringTable.StringAt410(), System.Drawing.Imaging.ImageFormat.Jpeg);
+                        picLogo2.Image = ImageHelper.CropImage(img, ImageRect);
+                    }
                 }
             }
             catch (Exception p)

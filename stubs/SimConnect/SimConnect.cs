@@ -3,7 +3,8 @@
 // variable SIMCONNECT_FLIGHT names a readable flight file, and replays that file.
 // Flight file: one line per sample, the values of the registered struct's fields in their order,
 // comma-separated; '#' starts a comment; an optional "plan=<path>" line names the flight plan
-// (relative to the file's folder); "event,<system event name>,<number>" lines come between samples.
+// (relative to the file's folder); "event,<system event name>,<number>" lines come between samples;
+// an "exception,<number>" line rejects the data request that reaches it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -112,8 +113,8 @@ namespace Microsoft.FlightSimulator.SimConnect
         }
 
         /// <summary>
-        /// Answers with the flight file's next sample, after the events that come before it, or
-        /// with Quit when the file has no more samples.
+        /// Answers with the flight file's next sample, after the events that come before it, with
+        /// an exception where the file rejects the request, or with Quit when it has no more samples.
         /// </summary>
         public void RequestDataOnSimObjectType(Enum RequestID, Enum DefineID, uint dwRadiusMeters, SIMCONNECT_SIMOBJECT_TYPE type)
         {
@@ -128,6 +129,12 @@ namespace Microsoft.FlightSimulator.SimConnect
             if (lines.Count == 0)
             {
                 post(() => OnRecvQuit?.Invoke(this, new SIMCONNECT_RECV()));
+                return;
+            }
+            if (lines.Peek().StartsWith("exception,"))
+            {
+                SIMCONNECT_RECV_EXCEPTION rejected = new SIMCONNECT_RECV_EXCEPTION { dwException = uint.Parse(lines.Dequeue().Split(',')[1].Trim(), CultureInfo.InvariantCulture) };
+                post(() => OnRecvException?.Invoke(this, rejected));
                 return;
             }
             Type recordType = structs[Convert.ToInt32(DefineID)];

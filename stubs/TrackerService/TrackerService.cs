@@ -49,8 +49,6 @@ namespace TrackerService
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
     public class TrackerService : ITrackerService
     {
-        const double MetresToNauticalMiles = 0.00053996;
-
         readonly string screenshotFolder;
         readonly ConfigData config = new ConfigData { SendTimeout = 5, ReceiveTimeout = 2, OpenTimeout = 1, CloseTimeout = 1, SendBatchSize = 10, MaxBatchSize = 3000, EnableLicenseActivation = true };
         readonly string clientVersion = "1.0";
@@ -169,15 +167,13 @@ namespace TrackerService
         }
 
         /// <summary>
-        /// Stores each record whose captain ID and key match, with its distance flown in nautical
-        /// miles (the client sends metres).
+        /// Stores each record whose captain ID and key match.
         /// </summary>
         public Result[] SendFlightDataList(FlightData[] dataList)
         {
             return dataList.Select(flight =>
             {
                 if (!isCaptain(flight.CaptainID, flight.SecretKey)) return new Result { Status = ResponseStatus.Failure, Message = "The captain ID or key is wrong." };
-                flight.DistanceFlown = flight.DistanceFlown * MetresToNauticalMiles;
                 flights.Add(flight);
                 return new Result { Status = StringTable.StringAt293() };
             }).ToArray();

@@ -79,7 +79,7 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     return (int)n;
 }
 
-long WritePrivateProfileString(const char *section, const char *key, const char *value, const char *path)
+int WritePrivateProfileString(const char *section, const char *key, const char *value, const char *path)
 {
     char *text = read_all(path);
     const char *line_end, *found, *value_found, *after;

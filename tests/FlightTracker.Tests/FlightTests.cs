@@ -42,12 +42,15 @@ namespace FlightTracker.Tests
                 Assert.Contains(StringTable.StringAt380(), h.Log);
                 Assert.False(h.Connected);
 
-                h.Flight(Parked(30));
+                // a data request that the simulator rejects doesn't stop the polling
+                h.Flight(new[] { Harness.Sample(50, 5, 0, 35940, 1000, true), "exception,1", Harness.Sample(50, 5, 0, 35970, 999, true) }.Concat(Parked(30)).ToArray());
                 h.Click("btnConnect_Click");
                 Assert.True(h.Connected);
                 Assert.False(h.Get<Button>("btnConnect").Enabled);
                 Assert.True(h.Get<Button>("btnDisconnect").Enabled);
                 Assert.True(Harness.Pump(() => h.Log.Contains(StringTable.StringAt373() + StringTable.StringAt382()) && h.Text("txtOnGround") == "True"));
+                Assert.True(Harness.Pump(() => h.Text("txtCurrentFuel") == "999"));
+                Assert.Contains(StringTable.StringAt375() + "1", h.Log);
                 h.Click("btnDisconnect_Click");
                 Assert.False(h.Connected);
                 Assert.True(h.Get<Button>("btnConnect").Enabled);
@@ -61,11 +64,15 @@ namespace FlightTracker.Tests
         {
             using (Harness h = new Harness())
             {
-                h.Register();
+                h.Open();
                 h.Get<CheckBox>("chkAutoConnect").Checked = true;
                 Harness.Pump(() => false, 6000);
                 Assert.False(h.Connected);
                 h.Flight(Parked(60));
+                // without a captain it waits, and asks nothing
+                Assert.Empty(Harness.Answer(() => Harness.Pump(() => false, 12000)));
+                Assert.False(h.Connected);
+                h.Register();
                 Assert.True(Harness.Pump(() => h.Connected, 20000));
             }
         }
@@ -179,6 +186,7 @@ namespace FlightTracker.Tests
         public void TheLastFlightIsRestoredFromTheServiceAtFirstLoad()
         {
             int captain;
+            string flown;
             using (Harness h = new Harness())
             {
                 h.Register();
@@ -187,9 +195,11 @@ namespace FlightTracker.Tests
                     Harness.Sample(50.5, 5, 200, 36660, 900, false), Harness.Sample(50.6, 5, 200, 36720, 890, false),
                     Harness.Sample(50.7, 5, 200, 36780, 880, false), Harness.Sample(50.8, 5, 200, 36840, 870, false));
                 h.Fly();
+                flown = h.Text("txtDistanceFlown");
             }
             FlightData last = new ServiceClient(new BasicHttpBinding(), new EndpointAddress(Harness.Address)).GetFlightData(captain, false);
             Assert.True(last.IsFlying);
+            Assert.InRange(Math.Round(last.DistanceFlown.Value), 1, double.Parse(flown));
             using (Harness h = new Harness(keepSettings: true))
             {
                 h.Open();
