@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
 using System.Xml;
@@ -64,25 +65,23 @@ namespace TrackerService
             foreach (string[] setting in settings.Select(s => s.Split(new[] { '=' }, 2)))
             {
                 if (setting[0] == "ClientVersion") clientVersion = setting[1];
-                else typeof(ConfigData).GetProperty(setting[0]).SetValue(config, Convert.ChangeType(setting[1], typeof(ConfigData).GetProperty(setting[0]).PropertyType));
+                else
+                {
+                    PropertyInfo member = typeof(ConfigData).GetProperty(setting[0]);
+                    member.SetValue(config, Convert.ChangeType(setting[1], member.PropertyType));
+                }
             }
         }
 
         public static void Main(string[] args)
-        {
-            Start(args);
-            Console.WriteLine("Tracking service stand-in at " + args[0]);
-            Thread.Sleep(Timeout.Infinite);
-        }
-
-        public static ServiceHost Start(string[] args)
         {
             Directory.CreateDirectory(args[1]);
             ServiceHost host = new ServiceHost(new TrackerService(args[1], args.Skip(2)));
             BasicHttpBinding binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };
             host.AddServiceEndpoint(typeof(ITrackerService), binding, new Uri(args[0]));
             host.Open();
-            return host;
+            Console.WriteLine("Tracking service stand-in at " + args[0]);
+            Thread.Sleep(Timeout.Infinite);
         }
 
         /// <summary>
