@@ -32,8 +32,8 @@ namespace AppConstants
         const string capt_en = "Captain";
         const string prog_en = "FSX Flight Tracker";
 
-        const int txt_length = 204800;
-        const int flt_client = 1026;
+        const int log_max_length = 204800;
+        const int WM_USER_SIMCONNECT = 1026;
         const double m_to_nm = 0.00053996;
         #endregion
 
@@ -207,14 +207,14 @@ namespace AppConstants
         System.Windows.Forms.Timer timerForScreenshot;
         System.Windows.Forms.Timer timerForCapture;
         System.Windows.Forms.Timer timerForAutoConnect;
-        System.Windows.Forms.Timer timerForAutorefreshEvery1hr;
+        System.Windows.Forms.Timer timerForAutorefresh;
         System.Windows.Forms.Timer timerForSendData;
         System.Timers.Timer timerForPollSimconnect;
         GeoCoordinate flt_d_pos;
         GeoCoordinate flt_a_pos;
         ServiceClient trackerWS;
         ServiceClient trackerStatWS;
-        string flight_orign;
+        string flight_origin;
         string flight_destination;
 
         IContainer components = null;
@@ -222,19 +222,19 @@ namespace AppConstants
         string flightplan_path = StringTable.StringAt22();
         string default_srvr_path = StringTable.StringAt276();
         string custom_srvr_path = StringTable.StringAt277();
-        string log_name = StringTable.StringAt22();
+        string sim_application_name = StringTable.StringAt22();
         bool is_new_captain = true;
-        int captain_code = 0;
+        int captain_id = 0;
         string captain_lic = StringTable.StringAt22();
         string captain_key = StringTable.StringAt22();
         string captain_reg = StringTable.StringAt22();
 
         #region flight var
-        DateTime flt_staDatTik = System.DateTime.Now;
-        DateTime flt_endDatTik = System.DateTime.Now;
-        DateTime flt_curDatTik = System.DateTime.Now;
-        DateTime flt_locDatTik = System.DateTime.Now;
-        DateTime flt_scrDatTmp = System.DateTime.Now.AddMinutes(-1);
+        DateTime flt_takeOffTime = System.DateTime.Now;
+        DateTime flt_landedTime = System.DateTime.Now;
+        DateTime flt_simTimeUtc = System.DateTime.Now;
+        DateTime flt_simTimeLocal = System.DateTime.Now;
+        DateTime flt_lastScreenshotTime = System.DateTime.Now.AddMinutes(-1);
         bool flt_isOnGround = false;
         bool flt_isFlying = false;
         bool flt_hasScreenshot = false;
@@ -248,7 +248,7 @@ namespace AppConstants
         bool flt_autoConnect = false;
         bool flt_distanceAlert = false;
         bool flt_distanceAlertArmed = false;
-        int flt_crashThresholdDistance = 100;
+        int flt_alertDistance = 100;
         int flt_screenShotFrequency = 5;
         int flt_autorefreshFrequency = 60;
         string pln_name = StringTable.StringAt22();
@@ -2286,8 +2286,8 @@ namespace AppConstants
             this.MaximizeBox = false;
             this.Name = StringTable.StringAt275();
             this.Text = StringTable.StringAt273();
-            this.FormClosed += new FormClosedEventHandler(this.SimConnectTracker_FormClosed);
-            this.Load += new EventHandler(this.form1Load);
+            this.FormClosed += new FormClosedEventHandler(this.MainForm_FormClosed);
+            this.Load += new EventHandler(this.MainForm_Load);
             this.splitContainer.Panel1.ResumeLayout(false);
             this.splitContainer.Panel1.PerformLayout();
             this.splitContainer.Panel2.ResumeLayout(false);
@@ -2348,7 +2348,7 @@ namespace AppConstants
         /// Form on load subroutine
         /// load settings, connect to the tracking service and start the timers
         /// </summary>
-        private void form1Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             // The order matters. Captain credentials and options must be loaded before the service
             // clients are built and the controls are filled. The timers must exist before the
@@ -2404,7 +2404,7 @@ namespace AppConstants
             ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt287()));
             if (!ret) flt_distanceAlert = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt287()));
             ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt288()));
-            if (!ret) flt_crashThresholdDistance = Convert.ToInt32(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt288()));
+            if (!ret) flt_alertDistance = Convert.ToInt32(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt288()));
             ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt289()));
             // An empty custom server setting becomes null so that initiate_connections falls back
             // to the default address.
@@ -2450,12 +2450,12 @@ namespace AppConstants
             timerForPollSimconnect.Interval = 5000;
             timerForPollSimconnect.Elapsed += new System.Timers.ElapsedEventHandler(this.onPollSimconnectElapsed);
 
-            timerForAutorefreshEvery1hr = new System.Windows.Forms.Timer();
-            timerForAutorefreshEvery1hr.Stop();
+            timerForAutorefresh = new System.Windows.Forms.Timer();
+            timerForAutorefresh.Stop();
             // This is one hour by default. connect_to_simconnect and the autorefresh track bar
             // replace it with minutes × 60,000 (e.g. 90 min → 5,400,000 ms).
-            timerForAutorefreshEvery1hr.Interval = 3600000;
-            timerForAutorefreshEvery1hr.Tick += new EventHandler(this.OnTimerForAutorefreshTick);
+            timerForAutorefresh.Interval = 3600000;
+            timerForAutorefresh.Tick += new EventHandler(this.OnTimerForAutorefreshTick);
 
             timerForSendData = new System.Windows.Forms.Timer();
             timerForSendData.Stop();
@@ -2487,9 +2487,9 @@ namespace AppConstants
         {
             if (flt_hasAutorefresh && (simconnect != null) && flt_isSimRunning && !flt_isSimPaused)
             {
-                timerForAutorefreshEvery1hr.Stop();
+                timerForAutorefresh.Stop();
                 SaveFlight(true);
-                timerForAutorefreshEvery1hr.Start();
+                timerForAutorefresh.Start();
             }
         }
 
@@ -2523,7 +2523,7 @@ namespace AppConstants
                     // The probe passes no window handle, so it receives no messages and is only
                     // used to prove that a connection can be opened. Any failure leaves
                     // simconnect_running false, and the next tick tries again.
-                    probe = new SimConnect(StringTable.StringAt290(), IntPtr.Zero, (uint)flt_client, null, 0);
+                    probe = new SimConnect(StringTable.StringAt290(), IntPtr.Zero, WM_USER_SIMCONNECT, null, 0);
                     if (probe != null)
                     {
                         probe.Dispose();
@@ -2871,14 +2871,14 @@ namespace AppConstants
         }
 
         /// <summary>
-        /// SimConnect signals new data by posting the flt_client (1026) message to this window.
-        /// That message is consumed here, and every other message goes to the base handler.
+        /// SimConnect signals new data by posting the WM_USER_SIMCONNECT (1026) message to this
+        /// window. That message is consumed here, and every other message goes to the base handler.
         /// </summary>
         protected override void DefWndProc(ref Message m)
         {
             try
             {
-                if (m.Msg == flt_client)
+                if (m.Msg == WM_USER_SIMCONNECT)
                 {
                     if (simconnect != null)
                     {
@@ -2913,7 +2913,7 @@ namespace AppConstants
         {
             if (simconnect != null)
             {
-                disconnect_from_simconnect();
+                unsubscribeFromSystemEvents();
                 simconnect.Dispose();
                 simconnect = null;
                 send_mesg_to_log(StringTable.StringAt320());
@@ -2924,32 +2924,32 @@ namespace AppConstants
             timerForFlightPlan.Stop();
             timerForScreenshot.Stop();
             timerForCapture.Stop();
-            timerForAutorefreshEvery1hr.Stop();
+            timerForAutorefresh.Stop();
             timerForSendData.Stop();
             simconnect_running = false;
             setControlState(true, false, false);
         }
 
-        private void disconnect_from_simconnect()
+        private void unsubscribeFromSystemEvents()
         {
             try
             {
-                simconnect.UnsubscribeFromSystemEvent(SystemEventId.Frame);
-                simconnect.UnsubscribeFromSystemEvent(SystemEventId.Flight);
-                simconnect.UnsubscribeFromSystemEvent(SystemEventId.Pose);
+                simconnect.UnsubscribeFromSystemEvent(SystemEventId.SimRunning);
+                simconnect.UnsubscribeFromSystemEvent(SystemEventId.SimPaused);
+                simconnect.UnsubscribeFromSystemEvent(SystemEventId.SimCrashed);
             }
             catch (Exception)
             {
             }
         }
 
-        private void connectToSimConnect()
+        private void subscribeToSystemEvents()
         {
             try
             {
-                simconnect.SubscribeToSystemEvent(SystemEventId.Frame, StringTable.StringAt321());
-                simconnect.SubscribeToSystemEvent(SystemEventId.Flight, StringTable.StringAt322());
-                simconnect.SubscribeToSystemEvent(SystemEventId.Pose, StringTable.StringAt323());
+                simconnect.SubscribeToSystemEvent(SystemEventId.SimRunning, StringTable.StringAt321());
+                simconnect.SubscribeToSystemEvent(SystemEventId.SimPaused, StringTable.StringAt322());
+                simconnect.SubscribeToSystemEvent(SystemEventId.SimCrashed, StringTable.StringAt323());
             }
             catch (Exception)
             {
@@ -3016,7 +3016,7 @@ namespace AppConstants
                 simconnect.OnRecvEvent += new SimConnect.RecvEventEventHandler(simconnect_OnRecvEvent);
 
                 // connect to simconnect for simulation specific events
-                connectToSimConnect();
+                subscribeToSystemEvents();
             }
             catch (COMException ex)
             {
@@ -3042,22 +3042,22 @@ namespace AppConstants
                         break;
 
                     // A data value of 1 means running. Any other value means stopped.
-                    case SystemEventId.Frame:
+                    case SystemEventId.SimRunning:
                         int state = (int)data.dwData;
                         if (state == 1) flt_isSimRunning = true; else flt_isSimRunning = false;
                         send_mesg_to_log(StringTable.StringAt367() + flt_isSimRunning.ToString(), Color.DarkBlue);
                         break;
 
                     // A data value of 1 means paused.
-                    case SystemEventId.Flight:
+                    case SystemEventId.SimPaused:
                         int pause = (int)data.dwData;
                         if (pause == 1) flt_isSimPaused = true; else flt_isSimPaused = false;
                         send_mesg_to_log(StringTable.StringAt368() + flt_isSimPaused.ToString(), Color.OrangeRed);
                         break;
 
-                    // This is only set here. sendFightDataStart reports it once and then clears
+                    // This is only set here. sendFlightDataStart reports it once and then clears
                     // it.
-                    case SystemEventId.Pose:
+                    case SystemEventId.SimCrashed:
                         flt_isSimCrashed = true;
                         send_mesg_to_log(StringTable.StringAt369() + flt_isSimCrashed.ToString(), Color.IndianRed);
                         break;
@@ -3110,9 +3110,9 @@ namespace AppConstants
 
         void simconnect_OnRecvOpen(SimConnect sender, SIMCONNECT_RECV_OPEN data)
         {
-            log_name = data.szApplicationName;
+            sim_application_name = data.szApplicationName;
             send_mesg_to_log(StringTable.StringAt373());
-            send_mesg_to_log(log_name);
+            send_mesg_to_log(sim_application_name);
         }
 
         /// <summary>
@@ -3136,11 +3136,11 @@ namespace AppConstants
                 timerForRecord.Start();
                 timerForFlightPlan.Start();
                 timerForCapture.Start();
-                timerForAutorefreshEvery1hr.Start();
+                timerForAutorefresh.Start();
             }
         }
 
-        private void SimConnectTracker_FormClosed(object sender, FormClosedEventArgs e)
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             // dispose connections to simconnect
             disconnect_all();
@@ -3164,13 +3164,13 @@ namespace AppConstants
                         flt_currfuel = simstate.FuelCurrent;
                         // The simulator reports the date plus seconds since midnight, e.g. 3661 s
                         // → 01:01:01 that day.
-                        flt_curDatTik = new DateTime(simstate.SimUtcYear, simstate.SimUtcMonth, simstate.SimUtcDay).AddSeconds(simstate.SimUtcSeconds);
-                        flt_locDatTik = new DateTime(simstate.SimLocalYear, simstate.SimLocalMonth, simstate.SimLocalDay).AddSeconds(simstate.SimLocalSeconds);
+                        flt_simTimeUtc = new DateTime(simstate.SimUtcYear, simstate.SimUtcMonth, simstate.SimUtcDay).AddSeconds(simstate.SimUtcSeconds);
+                        flt_simTimeLocal = new DateTime(simstate.SimLocalYear, simstate.SimLocalMonth, simstate.SimLocalDay).AddSeconds(simstate.SimLocalSeconds);
 
                         // take off
                         if (!flt_isFlying && simstate.GroundSpeed > 50)
                         {
-                            flt_staDatTik = flt_curDatTik;
+                            flt_takeOffTime = flt_simTimeUtc;
                             flt_tofuel = simstate.FuelCurrent;
                             flt_lndfuel = 0;
                             flt_isFlying = true;
@@ -3183,7 +3183,7 @@ namespace AppConstants
                         // landing
                         if (flt_isFlying && simstate.GroundSpeed < 30)
                         {
-                            flt_endDatTik = flt_curDatTik;
+                            flt_landedTime = flt_simTimeUtc;
                             flt_lndfuel = simstate.FuelCurrent;
                             flt_isFlying = false;
                             SetDistanceFlown();
@@ -3214,7 +3214,7 @@ namespace AppConstants
                         flt_prv_pos.Latitude = flt_crr_pos.Latitude;
                         flt_prv_pos.Longitude = flt_crr_pos.Longitude;
 
-                        sendFightDataStart(simstate);
+                        sendFlightDataStart(simstate);
                         // Restarting the timer here schedules the next data request one second
                         // later.
                         timerForRecord.Start();
@@ -3258,10 +3258,10 @@ namespace AppConstants
             txtOnGround.Text = simstate.OnGround.ToString();
             // Vertical speed arrives per second and is shown per minute, e.g. 10 → 600.
             txtVerticalSpeed.Text = Math.Round(simstate.VerticalSpeed * 60, 0).ToString();
-            txtSimTimeUtc.Text = flt_curDatTik.ToString(StringTable.StringAt378());
-            txtSimTimeLocal.Text = flt_locDatTik.ToString();
+            txtSimTimeUtc.Text = flt_simTimeUtc.ToString(StringTable.StringAt378());
+            txtSimTimeLocal.Text = flt_simTimeLocal.ToString();
             txtCurrentFuel.Text = Math.Round(simstate.FuelCurrent, 2).ToString();
-            if (flt_isFlying) txtFlightTime.Text = flt_curDatTik.Subtract(flt_staDatTik).ToString(); else txtFlightTime.Text = flt_endDatTik.Subtract(flt_staDatTik).ToString();
+            if (flt_isFlying) txtFlightTime.Text = flt_simTimeUtc.Subtract(flt_takeOffTime).ToString(); else txtFlightTime.Text = flt_landedTime.Subtract(flt_takeOffTime).ToString();
         }
 
         private void btnConnect_Click(object sender, EventArgs e)
@@ -3283,9 +3283,9 @@ namespace AppConstants
             {
                 try
                 {
-                    // Passing this window's handle and flt_client makes SimConnect post message
-                    // 1026 here, which DefWndProc turns into ReceiveMessage calls.
-                    simconnect = new SimConnect(StringTable.StringAt290(), this.Handle, (uint)flt_client, null, 0);
+                    // Passing this window's handle and WM_USER_SIMCONNECT makes SimConnect post
+                    // message 1026 here, which DefWndProc turns into ReceiveMessage calls.
+                    simconnect = new SimConnect(StringTable.StringAt290(), this.Handle, WM_USER_SIMCONNECT, null, 0);
                     simconnect_running = true;
                     setControlState(false, true, true);
                     initRegisterSimConnect();
@@ -3304,8 +3304,8 @@ namespace AppConstants
                     if (flt_hasAutorefresh)
                     {
                         // The autorefresh interval is in minutes, e.g. 60 → 3,600,000 ms.
-                        timerForAutorefreshEvery1hr.Interval = flt_autorefreshFrequency * 60 * 1000;
-                        timerForAutorefreshEvery1hr.Start();
+                        timerForAutorefresh.Interval = flt_autorefreshFrequency * 60 * 1000;
+                        timerForAutorefresh.Start();
                     }
                     timerForSendData.Start();
                 }
@@ -3337,11 +3337,11 @@ namespace AppConstants
             try
             {
                 // clear rtb status if length has reached 200k
-                if (txtLog.TextLength > txt_length)
+                if (txtLog.TextLength > log_max_length)
                 {
                     txtLog.ReadOnly = false;
                     txtLog.SelectionStart = 0;
-                    txtLog.SelectionLength = txtLog.TextLength - txt_length;
+                    txtLog.SelectionLength = txtLog.TextLength - log_max_length;
                     txtLog.SelectedText = StringTable.StringAt22();
                     //
                     txtLog.SelectionStart = 0;
@@ -3413,7 +3413,7 @@ namespace AppConstants
             bool chg_pln;
             XmlSerializer mySerializer;
             SimBaseDocument myObject;
-            GeoCoordinate actl;
+            GeoCoordinate previous;
             GeoCoordinate current;
             string pln;
             string pln_points;
@@ -3483,7 +3483,7 @@ namespace AppConstants
                             flt_d_pos = null;
                             flt_a_pos = null;
                             flt_dist_direct = 0;
-                            flight_orign = StringTable.StringAt110();
+                            flight_origin = StringTable.StringAt110();
                             flight_destination = StringTable.StringAt110();
                             txtRoute.Text = StringTable.StringAt110();
                             pln_waypoints = StringTable.StringAt22();
@@ -3518,8 +3518,8 @@ namespace AppConstants
                                     // GetDistanceTo returns metres, and m_to_nm converts them to
                                     // nautical miles, e.g. 185,200 m × 0.00053996 ≈ 100 nm.
                                     flt_dist_direct = Math.Round(flt_a_pos.GetDistanceTo(flt_d_pos) * m_to_nm, 0);
-                                    actl = flt_d_pos;
-                                    flight_orign = myObject.FlightPlanFlightPlan.DepartureID;
+                                    previous = flt_d_pos;
+                                    flight_origin = myObject.FlightPlanFlightPlan.DepartureID;
                                     flight_destination = myObject.FlightPlanFlightPlan.DestinationID;
                                     txtRoute.Text = myObject.FlightPlanFlightPlan.DepartureID + StringTable.StringAt390() + myObject.FlightPlanFlightPlan.DestinationID;
                                     // 
@@ -3527,7 +3527,7 @@ namespace AppConstants
                                     // Points are rounded to 5 decimals (about 1 m). A waypoint
                                     // equal to the previous one is not appended again, although
                                     // its distance is still summed.
-                                    pln_points = Math.Round(actl.Latitude, 5).ToString(StringTable.StringAt391()) + StringTable.StringAt392() + Math.Round(actl.Longitude, 5).ToString(StringTable.StringAt391());
+                                    pln_points = Math.Round(previous.Latitude, 5).ToString(StringTable.StringAt391()) + StringTable.StringAt392() + Math.Round(previous.Longitude, 5).ToString(StringTable.StringAt391());
                                     pln_dist = 0;
 
                                     foreach (SimBaseDocumentFlightPlanFlightPlanATCWaypoint atc in myObject.FlightPlanFlightPlan.ATCWaypoint)
@@ -3536,13 +3536,13 @@ namespace AppConstants
                                         // Only the second item of each waypoint is used, and it is
                                         // parsed as a position string.
                                         current = pointToGeo(atc.Items[1].ToString());
-                                        pln_dist = pln_dist + actl.GetDistanceTo(current);
+                                        pln_dist = pln_dist + previous.GetDistanceTo(current);
 
-                                        if (!(Math.Round(actl.Latitude, 5) == Math.Round(current.Latitude, 5) && Math.Round(actl.Longitude, 5) == Math.Round(current.Longitude, 5)))
+                                        if (!(Math.Round(previous.Latitude, 5) == Math.Round(current.Latitude, 5) && Math.Round(previous.Longitude, 5) == Math.Round(current.Longitude, 5)))
                                         {
                                             pln_points = string.Concat(new string[] { pln_points, StringTable.StringAt393(), Math.Round(current.Latitude, 5).ToString(StringTable.StringAt391()), StringTable.StringAt392(), Math.Round(current.Longitude, 5).ToString(StringTable.StringAt391()) });
                                         }
-                                        actl = current;
+                                        previous = current;
                                     }
 
                                     pln_dist = Math.Round(pln_dist * m_to_nm, 0);
@@ -3744,11 +3744,11 @@ namespace AppConstants
         {
             try
             {
-                FlightTracker.TrackerWs.FlightData flight = trackerWS.GetFlightData(captain_code, false);
+                FlightTracker.TrackerWs.FlightData flight = trackerWS.GetFlightData(captain_id, false);
                 if (flight != null)
                 {
-                    if (flight.TakeOffTimeUTC.HasValue) flt_staDatTik = flight.TakeOffTimeUTC.Value;
-                    if (flight.LandedTimeUTC.HasValue) flt_endDatTik = flight.LandedTimeUTC.Value;
+                    if (flight.TakeOffTimeUTC.HasValue) flt_takeOffTime = flight.TakeOffTimeUTC.Value;
+                    if (flight.LandedTimeUTC.HasValue) flt_landedTime = flight.LandedTimeUTC.Value;
                     flt_isFlying = flight.IsFlying;
                     // The server keeps nautical miles, and the local counter is in metres, e.g.
                     // 100 nm / 0.00053996 ≈ 185,200 m.
@@ -3771,13 +3771,13 @@ namespace AppConstants
         /// Builds one upload record from the sample and the current flight state, and queues it.
         /// Errors are logged and the sample is dropped.
         /// </summary>
-        private void sendFightDataStart(FlightDataRecord simstate)
+        private void sendFlightDataStart(FlightDataRecord simstate)
         {
             FlightTracker.TrackerWs.FlightData mydata;
             try
             {
                 mydata = new FlightTracker.TrackerWs.FlightData();
-                mydata.CaptainID = captain_code;
+                mydata.CaptainID = captain_id;
                 mydata.SecretKey = SecurityHelper.Encrypt(captain_key, captain_lic);
                 mydata.AircraftTitle = simstate.AircraftTitle;
                 mydata.AircraftType = simstate.AircraftType;
@@ -3802,8 +3802,8 @@ namespace AppConstants
                 mydata.SimTimeUTC = new System.DateTime(simstate.SimUtcYear, simstate.SimUtcMonth, simstate.SimUtcDay).AddSeconds(simstate.SimUtcSeconds);
                 mydata.SimTimeLocal = new System.DateTime(simstate.SimLocalYear, simstate.SimLocalMonth, simstate.SimLocalDay).AddSeconds(simstate.SimLocalSeconds);
                 mydata.RealTimeLocal = System.DateTime.Now;
-                mydata.TakeOffTimeUTC = flt_staDatTik;
-                mydata.LandedTimeUTC = flt_endDatTik;
+                mydata.TakeOffTimeUTC = flt_takeOffTime;
+                mydata.LandedTimeUTC = flt_landedTime;
                 mydata.OnGround = simstate.OnGround;
                 mydata.SimRate = simstate.SimRate;
                 mydata.DistanceDirect = flt_dist_direct;
@@ -3811,7 +3811,7 @@ namespace AppConstants
                 mydata.DistancePlan = flt_dist_planned;
                 mydata.DistanceFlown = flt_dist_traveled * m_to_nm;
                 mydata.DistanceRemaining = Math.Round(flt_dist_planned - flt_dist_traveled * m_to_nm, 0);
-                mydata.DepartureAirportID = flight_orign;
+                mydata.DepartureAirportID = flight_origin;
                 mydata.DestinationAirportID = flight_destination;
 
                 if (flt_d_pos != null)
@@ -3829,7 +3829,7 @@ namespace AppConstants
                 mydata.FlightPlan = pln_waypoints;
                 mydata.FlightPlanLL = pln_ltln;
 
-                if (flt_isFlying) mydata.FlightTime = flt_curDatTik.Subtract(flt_staDatTik).ToString(); else mydata.FlightTime = flt_endDatTik.Subtract(flt_staDatTik).ToString();
+                if (flt_isFlying) mydata.FlightTime = flt_simTimeUtc.Subtract(flt_takeOffTime).ToString(); else mydata.FlightTime = flt_landedTime.Subtract(flt_takeOffTime).ToString();
 
                 mydata.CurrentFuel = simstate.FuelCurrent;
                 mydata.TakeOffFuel = flt_tofuel;
@@ -3846,7 +3846,7 @@ namespace AppConstants
                 mydata.Version = m_Version.ToString();
 
                 // arm the alert once the aircraft is airborne beyond the alert distance
-                if (mydata.DistanceToDestination > flt_crashThresholdDistance && !mydata.OnGround) flt_distanceAlertArmed = true;
+                if (mydata.DistanceToDestination > flt_alertDistance && !mydata.OnGround) flt_distanceAlertArmed = true;
 
                 // The alert fires once per arming, inside a 5 nm band at or just inside the
                 // threshold, e.g. threshold 100 → between 95 and 100 nm. A distance of 0 or no
@@ -3855,14 +3855,14 @@ namespace AppConstants
                     && mydata.DistanceToDestination.HasValue
                     && mydata.DistanceToDestination != 0
                     && !mydata.OnGround
-                    && mydata.DistanceToDestination <= flt_crashThresholdDistance
-                    && mydata.DistanceToDestination >= flt_crashThresholdDistance - 5)
+                    && mydata.DistanceToDestination <= flt_alertDistance
+                    && mydata.DistanceToDestination >= flt_alertDistance - 5)
                 {
                     triggerDistanceAlert();
                     flt_distanceAlertArmed = false;
                 }
 
-                mydata.FlightLevelStr = log_name;
+                mydata.FlightLevelStr = sim_application_name;
                 addFlightData(mydata);
             }
             catch (Exception ex)
@@ -3950,9 +3950,9 @@ namespace AppConstants
                 // Reads the captain section. The stored password is decrypted with the captain
                 // code, so the code must be read first.
                 IniFile myIni = new IniFile();
-                string ini_dir;
+                string photo_path;
                 if (!string.IsNullOrEmpty(myIni.ReadString(StringTable.StringAt126(), StringTable.StringAt401())))
-                    captain_code = Convert.ToInt32(myIni.ReadString(StringTable.StringAt126(), StringTable.StringAt401()));
+                    captain_id = Convert.ToInt32(myIni.ReadString(StringTable.StringAt126(), StringTable.StringAt401()));
                 captain_lic = myIni.ReadString(StringTable.StringAt126(), StringTable.StringAt402());
                 captain_key = myIni.ReadString(StringTable.StringAt126(), StringTable.StringAt403());
                 captain_reg = myIni.ReadString(StringTable.StringAt126(), StringTable.StringAt404());
@@ -3963,18 +3963,18 @@ namespace AppConstants
                 txtCaptainPassword.Text = SecurityHelper.Decrypt(myIni.ReadString(StringTable.StringAt126(), StringTable.StringAt409()), captain_lic);
                 txtDisplayNameTop.Text = txtTrackTitle.Text;
                 txtCaptainCode.Text = captain_lic;
-                ini_dir = Path.GetDirectoryName(Application.ExecutablePath) + StringTable.StringAt410();
-                if (File.Exists(ini_dir))
+                photo_path = Path.GetDirectoryName(Application.ExecutablePath) + StringTable.StringAt410();
+                if (File.Exists(photo_path))
                 {
-                    using (FileStream fileStream = new FileStream(ini_dir, FileMode.Open, FileAccess.Read))
+                    using (FileStream fileStream = new FileStream(photo_path, FileMode.Open, FileAccess.Read))
                     {
                         // The MemoryStream is left open because an Image created from a stream
                         // needs that stream for its lifetime.
-                        MemoryStream rb = new MemoryStream();
-                        fileStream.CopyTo(rb);
-                        rb.Seek(0, SeekOrigin.Begin);
-                        picLogo1.Image = Image.FromStream(rb);
-                        picLogo2.Image = Image.FromStream(new MemoryStream(rb.ToArray()));
+                        MemoryStream photoStream = new MemoryStream();
+                        fileStream.CopyTo(photoStream);
+                        photoStream.Seek(0, SeekOrigin.Begin);
+                        picLogo1.Image = Image.FromStream(photoStream);
+                        picLogo2.Image = Image.FromStream(new MemoryStream(photoStream.ToArray()));
                     }
                 }
             }
@@ -4144,17 +4144,17 @@ namespace AppConstants
 
                 if (mylatest != null)
                 {
-                    if (mylatest.CreationTime > flt_scrDatTmp)
+                    if (mylatest.CreationTime > flt_lastScreenshotTime)
                     {
                         Bitmap image = (Bitmap)Image.FromFile(mylatest.FullName);
                         PhotoData photo = new PhotoData();
-                        photo.CaptainID = captain_code;
+                        photo.CaptainID = captain_id;
                         photo.SecretKey = SecurityHelper.Encrypt(captain_key, captain_lic);
                         photo.Photo = SecurityHelper.ImageToBytes(image);
 
                         trackerStatWS.SendScreenshotAsync(photo);
                         image.Dispose();
-                        flt_scrDatTmp = mylatest.CreationTime;
+                        flt_lastScreenshotTime = mylatest.CreationTime;
                     }
 
                     if (mylatest.CreationTime > System.DateTime.Now.AddSeconds(-60))
@@ -4198,14 +4198,14 @@ namespace AppConstants
             chkAutoConnectTop.Checked = flt_autoConnect;
             chkDistanceAlert.Checked = flt_distanceAlert;
             txtAlertDistance.Enabled = flt_distanceAlert;
-            txtAlertDistance.Text = flt_crashThresholdDistance.ToString();
+            txtAlertDistance.Text = flt_alertDistance.ToString();
             // The track bars accept 5–60 and 30–600 only. A stored value outside those ranges
             // throws here.
             trkScreenshotFrequency.Value = flt_screenShotFrequency;
             txtScreenshotFrequency.Text = trkScreenshotFrequency.Value.ToString() + StringTable.StringAt420();
             trkAutorefreshFrequency.Value = flt_autorefreshFrequency;
             txtAutorefreshFrequency.Text = trkAutorefreshFrequency.Value.ToString() + StringTable.StringAt421();
-            if (captain_code != 0 && !string.IsNullOrEmpty(captain_key))
+            if (captain_id != 0 && !string.IsNullOrEmpty(captain_key))
             {
                 profile_mode = ProfileMode.Idle;
                 is_new_captain = false;
@@ -4466,8 +4466,8 @@ namespace AppConstants
                     captain_key = SecurityHelper.Decrypt(captain.SecretKey, captain.CaptainCode);
                     captain_reg = SecurityHelper.Decrypt(captain.LicenseKey, captain.CaptainCode);
                     captain_lic = captain.CaptainCode;
-                    captain_code = captain.CaptainID;
-                    myIni.TryWriteValue(StringTable.StringAt126(), StringTable.StringAt401(), captain_code.ToString());
+                    captain_id = captain.CaptainID;
+                    myIni.TryWriteValue(StringTable.StringAt126(), StringTable.StringAt401(), captain_id.ToString());
                     myIni.TryWriteValue(StringTable.StringAt126(), StringTable.StringAt402(), captain.CaptainCode);
                     myIni.TryWriteValue(StringTable.StringAt126(), StringTable.StringAt405(), captain.FirstName);
                     myIni.TryWriteValue(StringTable.StringAt126(), StringTable.StringAt406(), captain.LastName);
@@ -4749,7 +4749,7 @@ namespace AppConstants
         {
             try
             {
-                flt_crashThresholdDistance = Convert.ToInt32(txtAlertDistance.Text);
+                flt_alertDistance = Convert.ToInt32(txtAlertDistance.Text);
                 SaveSetting(StringTable.StringAt203(), StringTable.StringAt288(), txtAlertDistance.Text);
             }
             catch (Exception)
@@ -4767,7 +4767,7 @@ namespace AppConstants
             SaveSetting(StringTable.StringAt203(), StringTable.StringAt285(), trkAutorefreshFrequency.Value.ToString());
             flt_autorefreshFrequency = trkAutorefreshFrequency.Value;
             // Minutes are converted to milliseconds, e.g. 120 → 7,200,000.
-            timerForAutorefreshEvery1hr.Interval = flt_autorefreshFrequency * 60 * 1000;
+            timerForAutorefresh.Interval = flt_autorefreshFrequency * 60 * 1000;
         }
 
         private void chkAutorefresh_CheckedChanged(object sender, EventArgs e)
@@ -4778,12 +4778,12 @@ namespace AppConstants
                 flt_hasAutorefresh = true;
                 if (simconnect != null)
                 {
-                    timerForAutorefreshEvery1hr.Start();
+                    timerForAutorefresh.Start();
                 }
             }
             else
             {
-                timerForAutorefreshEvery1hr.Stop();
+                timerForAutorefresh.Stop();
                 flt_hasAutorefresh = false;
             }
         }
@@ -4870,9 +4870,9 @@ namespace AppConstants
             Stop = 1,
             Pause = 2,
             Crash = 3,
-            Pose = 4,
-            Frame = 5,
-            Flight = 6,
+            SimCrashed = 4,
+            SimRunning = 5,
+            SimPaused = 6,
         }
 
         private enum DataDefinitionId : int

@@ -125,7 +125,7 @@ namespace FlightTracker.Tests
                 Action<int> queue = count =>
                 {
                     for (int i = 0; i < count; i++)
-                        h.Call("addFlightData", new FlightData { CaptainID = h.Get<int>("captain_code"), SecretKey = SecurityHelper.Encrypt(h.Get<string>("captain_key"), h.Get<string>("captain_lic")) });
+                        h.Call("addFlightData", new FlightData { CaptainID = h.Get<int>("captain_id"), SecretKey = SecurityHelper.Encrypt(h.Get<string>("captain_key"), h.Get<string>("captain_lic")) });
                 };
                 queue(5);
                 h.Call("OnTimerForSendDataTick", null, EventArgs.Empty);
@@ -190,7 +190,7 @@ namespace FlightTracker.Tests
             using (Harness h = new Harness())
             {
                 h.Register();
-                captain = h.Get<int>("captain_code");
+                captain = h.Get<int>("captain_id");
                 h.Flight(Harness.Sample(50, 5, 0, 36000, 1000, true), Harness.Sample(50, 5, 120, 36060, 990, true),
                     Harness.Sample(50.5, 5, 200, 36660, 900, false), Harness.Sample(50.6, 5, 200, 36720, 890, false),
                     Harness.Sample(50.7, 5, 200, 36780, 880, false), Harness.Sample(50.8, 5, 200, 36840, 870, false));

@@ -73,14 +73,14 @@ namespace FlightTracker.Tests
                 h.Get<TrackBar>("trkAutorefreshFrequency").Value = 45;
                 h.Text("txtAlertDistance", "150");
                 Assert.Equal(20000, h.Get<System.Windows.Forms.Timer>("timerForCapture").Interval);
-                Assert.Equal(45 * 60000, h.Get<System.Windows.Forms.Timer>("timerForAutorefreshEvery1hr").Interval);
+                Assert.Equal(45 * 60000, h.Get<System.Windows.Forms.Timer>("timerForAutorefresh").Interval);
                 Assert.True(h.Get<CheckBox>("chkScreenshotsTop").Checked);
                 Assert.Equal("True", Option(StringTable.StringAt282()));
                 Assert.Equal("20", Option(StringTable.StringAt284()));
                 Assert.Equal("150", Option(StringTable.StringAt288()));
                 h.Text("txtAlertDistance", "");
                 Assert.Equal("150", Option(StringTable.StringAt288()));
-                Assert.Equal(150, h.Get<int>("flt_crashThresholdDistance"));
+                Assert.Equal(150, h.Get<int>("flt_alertDistance"));
 
                 h.Set("screenshot_path", "/somewhere");
                 h.Click("btnClearScreenshotFolder_Click");
