@@ -4074,7 +4074,7 @@ namespace AppConstants
         {
             try
             {
-                simconnect.TransmitClientEvent(SimConnect.SIMCONNECT_OBJECT_ID_USER, ClientEventId.Secondary, 0, ClientEventParameter.OneBillion, SIMCONNECT_EVENT_FLAG.GROUPID_IS_PRIORITY);
+                simconnect.TransmitClientEvent(SimConnect.SIMCONNECT_OBJECT_ID_USER, ClientEventId.Secondary, 0, GroupPriority.Standard, SIMCONNECT_EVENT_FLAG.GROUPID_IS_PRIORITY);
                 send_mesg_to_log(StringTable.StringAt412(), Color.Black);
             }
             catch (Exception)
@@ -4086,7 +4086,7 @@ namespace AppConstants
         {
             try
             {
-                simconnect.TransmitClientEvent(SimConnect.SIMCONNECT_OBJECT_ID_USER, ClientEventId.SecondaryAlternate, 0, ClientEventParameter.OneBillion, SIMCONNECT_EVENT_FLAG.GROUPID_IS_PRIORITY);
+                simconnect.TransmitClientEvent(SimConnect.SIMCONNECT_OBJECT_ID_USER, ClientEventId.SecondaryAlternate, 0, GroupPriority.Standard, SIMCONNECT_EVENT_FLAG.GROUPID_IS_PRIORITY);
                 send_mesg_to_log(StringTable.StringAt413(), Color.Black);
             }
             catch (Exception)
@@ -4098,7 +4098,7 @@ namespace AppConstants
         {
             try
             {
-                simconnect.TransmitClientEvent(SimConnect.SIMCONNECT_OBJECT_ID_USER, ClientEventId.Primary, 0, ClientEventParameter.OneBillion, SIMCONNECT_EVENT_FLAG.GROUPID_IS_PRIORITY);
+                simconnect.TransmitClientEvent(SimConnect.SIMCONNECT_OBJECT_ID_USER, ClientEventId.Primary, 0, GroupPriority.Standard, SIMCONNECT_EVENT_FLAG.GROUPID_IS_PRIORITY);
                 send_mesg_to_log(StringTable.StringAt414(), Color.Black);
             }
             catch (Exception)
@@ -4838,12 +4838,16 @@ namespace AppConstants
             Tertiary = 4,
         }
 
-        private enum ClientEventParameter : int
+        /// <summary>
+        /// SimConnect's group priorities, passed as the group of a client event sent with
+        /// GROUPID_IS_PRIORITY.
+        /// </summary>
+        private enum GroupPriority : int
         {
-            One = 1,
-            TenMillion = 10000000,
-            OneBillion = 1900000000,
-            TwoBillion = 2000000000,
+            Highest = 1,
+            HighestMaskable = 10000000,
+            Standard = 1900000000,
+            Default = 2000000000,
         }
 
         /// <summary>
