@@ -1,10 +1,10 @@
-#region Project Refrences
+#region Project References
 using FlightTracker.TrackerWs;
 using FlightTracker.XSD;
 using App.Text;
 #endregion
 
-#region System Refrences
+#region System References
 
 using System;
 using System.IO;
@@ -2391,24 +2391,16 @@ namespace AppConstants
         {
             screenshot_path = LoadSetting(StringTable.StringAt203(), StringTable.StringAt280());
             flightplan_path = LoadSetting(StringTable.StringAt203(), StringTable.StringAt281());
-            bool ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt282()));
-            if (!ret) flt_hasScreenshot = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt282()));
-            ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt283()));
-            if (!ret) flt_hasAutorefresh = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt283()));
-            ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt284()));
-            if (!ret) flt_screenShotFrequency = Convert.ToInt16(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt284()));
-            ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt285()));
-            if (!ret) flt_autorefreshFrequency = Convert.ToInt16(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt285()));
-            ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt286()));
-            if (!ret) flt_autoConnect = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt286()));
-            ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt287()));
-            if (!ret) flt_distanceAlert = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt287()));
-            ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt288()));
-            if (!ret) flt_alertDistance = Convert.ToInt32(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt288()));
-            ret = string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt289()));
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt282()))) flt_hasScreenshot = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt282()));
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt283()))) flt_hasAutorefresh = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt283()));
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt284()))) flt_screenShotFrequency = Convert.ToInt16(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt284()));
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt285()))) flt_autorefreshFrequency = Convert.ToInt16(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt285()));
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt286()))) flt_autoConnect = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt286()));
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt287()))) flt_distanceAlert = Convert.ToBoolean(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt287()));
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt288()))) flt_alertDistance = Convert.ToInt32(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt288()));
             // An empty custom server setting becomes null so that initiate_connections falls back
             // to the default address.
-            if (!ret) custom_srvr_path = ini.ReadString(StringTable.StringAt203(), StringTable.StringAt289()); else custom_srvr_path = null;
+            if (!string.IsNullOrEmpty(ini.ReadString(StringTable.StringAt203(), StringTable.StringAt289()))) custom_srvr_path = ini.ReadString(StringTable.StringAt203(), StringTable.StringAt289()); else custom_srvr_path = null;
         }
 
         /// <summary>
@@ -2701,8 +2693,8 @@ namespace AppConstants
                 {
                     txtTotalFlights.Text = captain.TotalFlights.ToString();
                     // Minutes are split into hours and remainder, e.g. 135 → 2 and 15.
-                    txtSimTime.Text = Convert.ToInt32(captain.TotalSimMinutes / 60).ToString() + StringTable.StringAt301() + (captain.TotalSimMinutes % 60).ToString() + StringTable.StringAt302();
-                    txtRealTime.Text = Convert.ToInt32(captain.TotalRealMinutes / 60).ToString() + StringTable.StringAt301() + (captain.TotalRealMinutes % 60).ToString() + StringTable.StringAt302();
+                    txtSimTime.Text = (captain.TotalSimMinutes / 60).ToString() + StringTable.StringAt301() + (captain.TotalSimMinutes % 60).ToString() + StringTable.StringAt302();
+                    txtRealTime.Text = (captain.TotalRealMinutes / 60).ToString() + StringTable.StringAt301() + (captain.TotalRealMinutes % 60).ToString() + StringTable.StringAt302();
                     txtTotalDistance.Text = captain.TotalDistanceFlown.ToString(StringTable.StringAt303()) + StringTable.StringAt304();
                     txtLastUpdated.Text = captain.LastUpdated.ToString();
                     setStatus(captain.Status);
@@ -3043,15 +3035,13 @@ namespace AppConstants
 
                     // A data value of 1 means running. Any other value means stopped.
                     case SystemEventId.SimRunning:
-                        int state = (int)data.dwData;
-                        if (state == 1) flt_isSimRunning = true; else flt_isSimRunning = false;
+                        flt_isSimRunning = data.dwData == 1;
                         send_mesg_to_log(StringTable.StringAt367() + flt_isSimRunning.ToString(), Color.DarkBlue);
                         break;
 
                     // A data value of 1 means paused.
                     case SystemEventId.SimPaused:
-                        int pause = (int)data.dwData;
-                        if (pause == 1) flt_isSimPaused = true; else flt_isSimPaused = false;
+                        flt_isSimPaused = data.dwData == 1;
                         send_mesg_to_log(StringTable.StringAt368() + flt_isSimPaused.ToString(), Color.OrangeRed);
                         break;
 
@@ -3092,8 +3082,7 @@ namespace AppConstants
                         break;
 
                     case RequestId.SystemStateInteger:
-                        int state = (int)data.dwInteger;
-                        if (state == 1) flt_isSimRunning = true; else flt_isSimRunning = false;
+                        flt_isSimRunning = data.dwInteger == 1;
                         send_mesg_to_log(StringTable.StringAt367() + flt_isSimRunning.ToString(), Color.DarkBlue);
                         break;
 
@@ -3752,13 +3741,13 @@ namespace AppConstants
                     flt_isFlying = flight.IsFlying;
                     // The server keeps nautical miles, and the local counter is in metres, e.g.
                     // 100 nm / 0.00053996 ≈ 185,200 m.
-                    if (flight.DistanceFlown.HasValue) flt_dist_traveled = (double)flight.DistanceFlown.Value / m_to_nm;
-                    if (flight.TakeOffFuel.HasValue) flt_tofuel = (double)flight.TakeOffFuel.Value;
-                    if (flight.LandedFuel.HasValue) flt_lndfuel = (double)flight.LandedFuel.Value;
+                    if (flight.DistanceFlown.HasValue) flt_dist_traveled = flight.DistanceFlown.Value / m_to_nm;
+                    if (flight.TakeOffFuel.HasValue) flt_tofuel = flight.TakeOffFuel.Value;
+                    if (flight.LandedFuel.HasValue) flt_lndfuel = flight.LandedFuel.Value;
                     flt_prv_pos = new GeoCoordinate(flight.Latitude, flight.Longitude);
                     if (string.IsNullOrEmpty(pln_waypoints)) pln_waypoints = flight.FlightPlan;
                     if (string.IsNullOrEmpty(pln_ltln)) pln_ltln = flight.FlightPlanLL;
-                    if (flt_dist_planned == 0 && flight.DistancePlan.HasValue) flt_dist_planned = (double)flight.DistancePlan.Value;
+                    if (flt_dist_planned == 0 && flight.DistancePlan.HasValue) flt_dist_planned = flight.DistancePlan.Value;
                     txtMemo.Text = pln_waypoints;
                 }
             }
@@ -3795,7 +3784,7 @@ namespace AppConstants
                 mydata.HeadingGPS = simstate.HeadingGps;
                 mydata.HeadingMAG = simstate.HeadingMagnetic;
                 mydata.HeadingTrue = simstate.HeadingTrue;
-                mydata.SpeedGround = (double)simstate.GroundSpeed;
+                mydata.SpeedGround = simstate.GroundSpeed;
                 mydata.SpeedIndicated = simstate.IndicatedSpeed;
                 mydata.SpeedTrue = simstate.TrueSpeed;
                 mydata.SpeedVertical = simstate.VerticalSpeed;
@@ -3841,7 +3830,7 @@ namespace AppConstants
                 mydata.HasScreenshot = flt_hasScreenshot;
                 mydata.IsCrashed = flt_isSimCrashed;
                 // The crash flag is reported in exactly one record and then cleared.
-                if (flt_isSimCrashed) flt_isSimCrashed = false;
+                flt_isSimCrashed = false;
 
                 mydata.Version = m_Version.ToString();
 
@@ -4000,8 +3989,7 @@ namespace AppConstants
             try
             {
                 OpenFileDialog ofd = new OpenFileDialog();
-                string myPictures = Environment.GetFolderPath(Environment.SpecialFolder.CommonPictures);
-                ofd.InitialDirectory = myPictures;
+                ofd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.CommonPictures);
                 ofd.Filter = StringTable.StringAt411();
                 ofd.FilterIndex = 2;
                 ofd.RestoreDirectory = true;
@@ -4146,7 +4134,7 @@ namespace AppConstants
                 {
                     if (mylatest.CreationTime > flt_lastScreenshotTime)
                     {
-                        Bitmap image = (Bitmap)Image.FromFile(mylatest.FullName);
+                        Image image = Image.FromFile(mylatest.FullName);
                         PhotoData photo = new PhotoData();
                         photo.CaptainID = captain_id;
                         photo.SecretKey = SecurityHelper.Encrypt(captain_key, captain_lic);
@@ -4217,7 +4205,7 @@ namespace AppConstants
             {
                 is_new_captain = true;
                 profile_mode = ProfileMode.Create;
-                tabControl.SelectTab(1);
+                tabControl.SelectTab(tabCaptain);
                 btnCancel.Visible = false;
                 btnChangePassword.Visible = false;
                 btnEdit.Visible = false;
@@ -4328,9 +4316,7 @@ namespace AppConstants
                     txtCurrentPassword.Visible = true;
                     txtCurrentPassword.ReadOnly = true;
                     lblNotePassword.Visible = false;
-                    lblNotePassword.Visible = false;
                     lblPassword.Visible = false;
-                    txtCaptainPassword.Text = txtCaptainPassword.Text;
                     txtCaptainPassword.Visible = false;
                     lblConfirmPassword.Visible = false;
                     txtConfirmPassword.Visible = false;
@@ -4686,14 +4672,14 @@ namespace AppConstants
         /// </summary>
         private void chkAutoConnect_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkAutoConnect.Checked) flt_autoConnect = true; else flt_autoConnect = false;
+            flt_autoConnect = chkAutoConnect.Checked;
             chkAutoConnectTop.Checked = flt_autoConnect;
             SaveSetting(StringTable.StringAt203(), StringTable.StringAt286(), chkAutoConnect.Checked.ToString());
         }
 
         private void chkAutoConnectTop_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkAutoConnectTop.Checked) flt_autoConnect = true; else flt_autoConnect = false;
+            flt_autoConnect = chkAutoConnectTop.Checked;
         }
 
         private void linkWebsite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -4731,7 +4717,7 @@ namespace AppConstants
 
         private void chkDistanceAlert_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkDistanceAlert.Checked) flt_distanceAlert = true; else flt_distanceAlert = false;
+            flt_distanceAlert = chkDistanceAlert.Checked;
             txtAlertDistance.Enabled = flt_distanceAlert;
             SaveSetting(StringTable.StringAt203(), StringTable.StringAt287(), chkDistanceAlert.Checked.ToString());
         }
