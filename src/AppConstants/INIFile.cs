@@ -45,11 +45,11 @@ namespace AppConstants
         public bool WriteValue(string section, string key, string value)
         {
             // The API returns zero on failure, so any nonzero result counts as success.
-            if (WritePrivateProfileString(section, key, value, filePath) == 0) return false; else return true;
+            return WritePrivateProfileString(section, key, value, filePath) != 0;
         }
         public bool TryWriteValue(string section, string key, string value)
         {
-            if (WritePrivateProfileString(section, key, value, filePath) == 0) return false; else return true;
+            return WritePrivateProfileString(section, key, value, filePath) != 0;
         }
 
         /// <summary>
@@ -63,13 +63,13 @@ namespace AppConstants
             StringBuilder result = new StringBuilder(255);
             // Values longer than 254 characters come back truncated. With a null default, a
             // missing key yields an empty string.
-            int length = GetPrivateProfileString(section, key, null, result, 255, filePath);
+            GetPrivateProfileString(section, key, null, result, 255, filePath);
             return result.ToString();
         }
         public string ReadString(string section, string key)
         {
             StringBuilder result = new StringBuilder(255);
-            int length = GetPrivateProfileString(section, key, null, result, 255, filePath);
+            GetPrivateProfileString(section, key, null, result, 255, filePath);
             return result.ToString();
         }
     }
