@@ -4255,7 +4255,7 @@ namespace AppConstants
             btnSave.Visible = true;
             btnCancel.Visible = true;
             btnChangePassword.Visible = false;
-            profile_mode = ProfileMode.Register;
+            profile_mode = ProfileMode.ChangePassword;
             setProfileMode();
         }
 
@@ -4267,7 +4267,7 @@ namespace AppConstants
         {
             switch (profile_mode)
             {
-                case ProfileMode.Register:
+                case ProfileMode.ChangePassword:
                     lblNoteCurrentPassword.Visible = true;
                     lblCurrentPassword.Visible = true;
                     lblCurrentPassword.Text = StringTable.StringAt422();
@@ -4346,7 +4346,7 @@ namespace AppConstants
         private void btnSave_Click(object sender, EventArgs e)
         {
             flt_reRegister = false;
-            if (profile_mode == ProfileMode.Register)
+            if (profile_mode == ProfileMode.ChangePassword)
             {
                 if (txtCurrentPassword.Text != SecurityHelper.Decrypt(LoadSetting(StringTable.StringAt126(), StringTable.StringAt409()), captain_lic))
                 {
@@ -4473,7 +4473,7 @@ namespace AppConstants
                             picLogo1.Image.Save(Path.GetDirectoryName(Application.ExecutablePath) + StringTable.StringAt410(), System.Drawing.Imaging.ImageFormat.Jpeg);
                         }
                     }
-                    if (!flt_reRegister && profile_mode == ProfileMode.Register) MessageBox.Show(StringTable.StringAt437(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    if (!flt_reRegister && profile_mode == ProfileMode.ChangePassword) MessageBox.Show(StringTable.StringAt437(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     else if (!flt_reRegister && profile_mode == ProfileMode.Edit) MessageBox.Show(StringTable.StringAt438(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     else MessageBox.Show(StringTable.StringAt439(), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     is_new_captain = false;
@@ -4849,7 +4849,7 @@ namespace AppConstants
         private enum ProfileMode : int
         {
             Edit = 0,
-            Register = 1,
+            ChangePassword = 1,
             Idle = 2,
             Create = 3,
         }
